@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using Google.Protobuf;
 
 namespace Google.Play.Games.PackageManager.Exe.Ipc
 {
