@@ -327,8 +327,8 @@ namespace Google.Play.Games.PackageManager.Exe.Ipc {
       if (ResponseTo != other.ResponseTo) return false;
       if (TerminalResponse != other.TerminalResponse) return false;
       // For inactive cases the getters return null on both sides, so only the active body is
-      // actually compared. The case checks below also separate two messages whose bodies are both
-      // null but whose cases differ.
+      // actually compared. A set case always holds a non-null body, so differing cases already fail
+      // here and the case checks below never change the result.
       if (!object.Equals(DownloadStatusState, other.DownloadStatusState)) return false;
       if (!object.Equals(PpmCommandRequest, other.PpmCommandRequest)) return false;
       if (!object.Equals(PpmCommandError, other.PpmCommandError)) return false;

@@ -509,8 +509,8 @@ namespace Google.Play.Games.PackageManager.Exe.Ipc {
       if (!object.Equals(InternalError, other.InternalError)) return false;
       if (!object.Equals(PathTooLongError, other.PathTooLongError)) return false;
       if (!object.Equals(InstallationIntegrityCheckError, other.InstallationIntegrityCheckError)) return false;
-      // Still needed after the per-field checks: two messages whose active sub-messages compare
-      // equal but sit in different cases must not be equal. The case check catches that.
+      // The per-field checks above already fail when the active kinds differ, so this case check
+      // never changes the result.
       if (ErrorCase != other.ErrorCase) return false;
       // Unknown fields take part in equality, so two messages that differ only in unrecognised
       // data are unequal.
