@@ -137,8 +137,8 @@ public sealed partial class DownloadStatusState : pb::IMessage<DownloadStatusSta
     // The hash starts at 1 and XORs in only fields that would be written, so two equal messages
     // hash alike.
     if (Progress != 0) hash ^= Progress.GetHashCode();
-    if (Status != 0) hash ^= Status.GetHashCode();
-    if (DownloadMode != 0) hash ^= DownloadMode.GetHashCode();
+    if (Status != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.Status.Unknown) hash ^= Status.GetHashCode();
+    if (DownloadMode != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.PpmDownloadMode.Unknown) hash ^= DownloadMode.GetHashCode();
     if (downloadProgress_ != null) hash ^= DownloadProgress.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -165,11 +165,11 @@ public sealed partial class DownloadStatusState : pb::IMessage<DownloadStatusSta
       output.WriteRawTag(8);
       output.WriteInt32(Progress);
     }
-    if (Status != 0) {
+    if (Status != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.Status.Unknown) {
       output.WriteRawTag(24);
       output.WriteEnum((int) Status);
     }
-    if (DownloadMode != 0) {
+    if (DownloadMode != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.PpmDownloadMode.Unknown) {
       output.WriteRawTag(32);
       output.WriteEnum((int) DownloadMode);
     }
@@ -191,10 +191,10 @@ public sealed partial class DownloadStatusState : pb::IMessage<DownloadStatusSta
       // values are sign-extended to 64 bits.
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(Progress);
     }
-    if (Status != 0) {
+    if (Status != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.Status.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
-    if (DownloadMode != 0) {
+    if (DownloadMode != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.PpmDownloadMode.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DownloadMode);
     }
     if (downloadProgress_ != null) {
@@ -216,10 +216,10 @@ public sealed partial class DownloadStatusState : pb::IMessage<DownloadStatusSta
     if (other.Progress != 0) {
       Progress = other.Progress;
     }
-    if (other.Status != 0) {
+    if (other.Status != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.Status.Unknown) {
       Status = other.Status;
     }
-    if (other.DownloadMode != 0) {
+    if (other.DownloadMode != global::Google.Play.Games.PackageManager.Exe.Ipc.DownloadStatusState.Types.PpmDownloadMode.Unknown) {
       DownloadMode = other.DownloadMode;
     }
     if (other.downloadProgress_ != null) {

@@ -49,7 +49,7 @@ public sealed partial class InstallFilesStatusState : pb::IMessage<InstallFilesS
 
   /// <summary>Field number for the "finalize_status" field.</summary>
   public const int FinalizeStatusFieldNumber = 1;
-  private global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus finalizeStatus_ = 0;
+  private global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus finalizeStatus_ = global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus.Unknown;
   public global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus FinalizeStatus {
     get { return finalizeStatus_; }
     set {
@@ -146,7 +146,7 @@ public sealed partial class InstallFilesStatusState : pb::IMessage<InstallFilesS
   public override int GetHashCode() {
     int hash = 1;
     // Default values are left out of the hash, consistent with them being omitted on the wire.
-    if (FinalizeStatus != 0) hash ^= FinalizeStatus.GetHashCode();
+    if (FinalizeStatus != global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus.Unknown) hash ^= FinalizeStatus.GetHashCode();
     if (LauncherPath.Length != 0) hash ^= LauncherPath.GetHashCode();
     hash ^= arguments_.GetHashCode();
     if (Version.Length != 0) hash ^= Version.GetHashCode();
@@ -169,7 +169,7 @@ public sealed partial class InstallFilesStatusState : pb::IMessage<InstallFilesS
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
     // Proto3 skips fields at their default, so Unknown (0) and empty strings are never written and
     // read back as the same defaults.
-    if (FinalizeStatus != 0) {
+    if (FinalizeStatus != global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus.Unknown) {
       output.WriteRawTag(8);
       output.WriteEnum((int) FinalizeStatus);
     }
@@ -201,7 +201,7 @@ public sealed partial class InstallFilesStatusState : pb::IMessage<InstallFilesS
 
   public int CalculateSize() {
     int size = 0;
-    if (FinalizeStatus != 0) {
+    if (FinalizeStatus != global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus.Unknown) {
       // The leading 1 is the single tag byte; every field number here is below 16, so its tag fits
       // one varint byte.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FinalizeStatus);
@@ -236,7 +236,7 @@ public sealed partial class InstallFilesStatusState : pb::IMessage<InstallFilesS
     if (other == null) {
       return;
     }
-    if (other.FinalizeStatus != 0) {
+    if (other.FinalizeStatus != global::Google.Play.Games.PackageManager.Exe.Ipc.InstallFilesStatusState.Types.FinalizeStatus.Unknown) {
       FinalizeStatus = other.FinalizeStatus;
     }
     if (other.LauncherPath.Length != 0) {
