@@ -15,7 +15,7 @@ public static class IpcAccessors {
     /// Type numbers in this class are 4 and 6 through 12, each used once. A new accessor needs a
     /// number not yet taken here.
     /// </summary>
-    public int Type { get { return 4; } }
+    public int Type { get { return PackageManagerDatagram.DownloadStatusStateFieldNumber; } }
 
     public DownloadStatusState Get(PackageManagerDatagram datagram) {
       return datagram.DownloadStatusState;
@@ -28,7 +28,7 @@ public static class IpcAccessors {
 
   public sealed class InstallFilesStatusStateAccessor
       : IRequestAccessor<InstallFilesStatusState, PackageManagerDatagram> {
-    public int Type { get { return 9; } }
+    public int Type { get { return PackageManagerDatagram.InstallFilesStatusStateFieldNumber; } }
 
     public InstallFilesStatusState Get(
         PackageManagerDatagram datagram) {
@@ -43,7 +43,7 @@ public static class IpcAccessors {
 
   public sealed class FinalizeStatusStateAccessor
       : IRequestAccessor<FinalizeStatusState, PackageManagerDatagram> {
-    public int Type { get { return 10; } }
+    public int Type { get { return PackageManagerDatagram.FinalizeStatusStateFieldNumber; } }
 
     public FinalizeStatusState Get(
         PackageManagerDatagram datagram) {
@@ -58,7 +58,7 @@ public static class IpcAccessors {
 
   public sealed class UninstallStatusStateAccessor
       : IRequestAccessor<UninstallStatusState, PackageManagerDatagram> {
-    public int Type { get { return 11; } }
+    public int Type { get { return PackageManagerDatagram.UninstallStatusStateFieldNumber; } }
 
     public UninstallStatusState Get(
         PackageManagerDatagram datagram) {
@@ -77,7 +77,7 @@ public static class IpcAccessors {
   /// </summary>
   public sealed class PpmCommandRequestAccessor
       : IRequestAccessor<PpmCommandRequest, PackageManagerDatagram> {
-    public int Type { get { return 6; } }
+    public int Type { get { return PackageManagerDatagram.PpmCommandRequestFieldNumber; } }
 
     public PpmCommandRequest Get(PackageManagerDatagram datagram) {
       return datagram.PpmCommandRequest;
@@ -90,7 +90,7 @@ public static class IpcAccessors {
 
   public sealed class PpmCommandErrorAccessor
       : IRequestAccessor<PpmCommandError, PackageManagerDatagram> {
-    public int Type { get { return 7; } }
+    public int Type { get { return PackageManagerDatagram.PpmCommandErrorFieldNumber; } }
 
     public PpmCommandError Get(PackageManagerDatagram datagram) {
       return datagram.PpmCommandError;
@@ -103,7 +103,7 @@ public static class IpcAccessors {
 
   public sealed class PpmCommandReceiptAccessor
       : IRequestAccessor<PpmCommandReceipt, PackageManagerDatagram> {
-    public int Type { get { return 8; } }
+    public int Type { get { return PackageManagerDatagram.PpmCommandReceiptFieldNumber; } }
 
     public PpmCommandReceipt Get(PackageManagerDatagram datagram) {
       return datagram.PpmCommandReceipt;
@@ -118,7 +118,7 @@ public static class IpcAccessors {
   public sealed class PpmGracefulShutdownRequestAccessor
       : IRequestAccessor<PpmGracefulShutdownRequest,
                          PackageManagerDatagram> {
-    public int Type { get { return 12; } }
+    public int Type { get { return PackageManagerDatagram.PpmGracefulShutdownRequestFieldNumber; } }
 
     public PpmGracefulShutdownRequest Get(PackageManagerDatagram datagram) {
       return datagram.PpmGracefulShutdownRequest;
