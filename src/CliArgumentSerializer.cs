@@ -38,12 +38,11 @@ namespace Google.Play.Games.PackageManager.Exe.Ipc
             }
 
             // Throws FormatException on input that is not valid base64.
-            byte[] serializedByteData = Convert.FromBase64String(base64);
-            var dicWrapper = StringMap.Parser.ParseFrom(serializedByteData);
+            var stringMap = StringMap.Parser.ParseFrom(Convert.FromBase64String(base64));
             // Copies the parsed entries so the returned read-only view does not wrap the protobuf
             // map.
-            Dictionary<string, string> dic = new(dicWrapper.Entries);
-            return new ReadOnlyDictionary<string, string>(dic);
+            return new ReadOnlyDictionary<string, string>(
+                new Dictionary<string, string>(stringMap.Entries));
         }
     }
 }
